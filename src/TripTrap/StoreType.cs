@@ -1,0 +1,10 @@
+namespace TripTrap
+{
+    /// <summary>
+    /// The store the game is built for.
+    /// </summary>
+    public enum StoreType
+    {
+        GooglePlay
+    }
+}
